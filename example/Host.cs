@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using BradeVel.Drivers.IXRIFEN_UETH;
 
 namespace BradeVel.Drivers.IXRIFEN_UETH.Example
 {

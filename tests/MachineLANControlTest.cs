@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using NUnit.Framework;
 using BradeVel.BaseClasses.EditDriver;
-using BradeVel.Drivers.IXRIFEN_UETH;
 
 namespace BradeVel.Drivers.IXRIFEN_UETH.Tests
 {
