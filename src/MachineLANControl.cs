@@ -34,12 +34,10 @@ namespace BradeVel.Drivers.IXRIFEN_UETH
 
 			Group = "guimachinelan";
 
-			string strLabel;
 			string defNameSpace = GetType().Namespace + ".String";
 			System.Resources.ResourceManager  rm = new System.Resources.ResourceManager(defNameSpace,System.Reflection.Assembly.GetExecutingAssembly());
 			
-			strLabel = rm.GetString("system");
-			m_TitleTbl[String.Format("[node],{0}", "DuplexSys")]	= strLabel;
+			m_TitleTbl[String.Format("[node],{0}", "DuplexSys")]	= rm.GetString("system");
 			m_TitleTbl[String.Format("[node],{0}", "SlaveIP")]	= lbDestIpAddressSlave.Text;
 
 			// This puts the button in the bottom-right corner, so it must follow
