@@ -42,8 +42,7 @@ namespace BradeVel.Drivers.IXRIFEN_UETH
 
 			// This puts the button in the bottom-right corner, so it must follow
 			// InitializeComponent, which sets both sizes.
-			Point ptBtn = new Point(this.Size.Width - this.bnDefault.Size.Width, this.Size.Height - this.bnDefault.Size.Height);
-			this.bnDefault.Location = ptBtn;
+			this.bnDefault.Location = new Point(this.Size.Width - this.bnDefault.Size.Width, this.Size.Height - this.bnDefault.Size.Height);
 		}
 
 		/// <summary>
